@@ -5,13 +5,13 @@ using Xunit;
 public class IntegrationTests
 {
 	// Reads the private static Instance as the host does.
-	static object Instance() => typeof(UnityAdsTracebackIntegration)
+	static NativeTracebackIntegration Instance() => (NativeTracebackIntegration)typeof(UnityAdsTracebackIntegration)
 		.GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static)!.GetValue(null)!;
 
 	[Fact]
 	public void HandsOneSharedInstanceThatIdentifiesUnityAds()
 	{
-		var integration = (NativeTracebackIntegration)Instance();
+		var integration = Instance();
 		Assert.Same(integration, Instance());
 		Assert.Equal("unityads", integration.GetIntegrationName());
 		Assert.Equal("UnityAds", integration.GetIntegrationDisplayName());
@@ -27,6 +27,6 @@ public class IntegrationTests
 		{
 			"Plugins/iOS/SoomlaTraceback/libUnityAdsTracebackIntegration.a",
 			"Plugins/Android/SoomlaTraceback/libs/UnityAdsTracebackIntegration.jar"
-		}, ((NativeTracebackIntegration)Instance()).GetDependencies());
+		}, Instance().GetDependencies());
 	}
 }
